@@ -1,6 +1,9 @@
 using UnityEngine;
 public partial class PlayerGirl: MonoBehaviour
 {
+	public GameObject PlayerGirlCharacter;
+	float horizontalMove, verticalMove;
+	bool isRunning;
 
 	void Update()
 	{
